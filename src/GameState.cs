@@ -1,0 +1,5 @@
+public class GameState
+{
+	public static int chosenWorld;
+	public static int chosenLevel;
+}
